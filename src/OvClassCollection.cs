@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Autodesk.Gis.Fdo.Providers.Rdbms.Override.SQLServer
+{
+	using System;
+
+	/// <summary>
+	/// The <c>OvClassCollection</c> type wraps an unmanaged C++ object in a managed, verifiable type.
+	/// </summary>
+	public class OvClassCollection : NativeWrapper
+	{
+		public OvClassCollection(IntPtr unmanagedObject, bool autoDispose) : base(unmanagedObject, autoDispose)
+		{
+		}
+	}
+}

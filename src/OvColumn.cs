@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Autodesk.Gis.Fdo.Providers.Rdbms.Override.SQLServer
+{
+	using System;
+
+	/// <summary>
+	/// The <c>OvColumn</c> type wraps an unmanaged C++ object in a managed, verifiable type.
+	/// </summary>
+	public class OvColumn : NativeWrapper
+	{
+		public OvColumn(IntPtr unmanagedObject, bool autoDispose) : base(unmanagedObject, autoDispose)
+		{
+		}
+	}
+}
